@@ -50,7 +50,7 @@ namespace BrnProvider
         /// caller's assembly, so this stays a real call.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
-        public override System.Reflection.Assembly GetResourceContainerAssembly()
+        public override Assembly GetResourceContainerAssembly()
         {
             return Assembly.GetExecutingAssembly();
         }
